@@ -5,6 +5,53 @@ namespace Renga {
     
     
     /// <summary>
+    /// ContextMenuShowCase Enum wrapper class.
+    /// </summary>
+    [TypeIdentifierAttribute("0ec5d324-8b9f-4d30-84ed-ab711618d1c1", "Renga.ContextMenuShowCase")]
+    public enum ContextMenuShowCase {
+        
+        ContextMenuShowCase_Scene = 0,
+        
+        ContextMenuShowCase_Selection = 1,
+    }
+    
+    /// <summary>
+    /// IAction Interface wrapper class.
+    /// </summary>
+    [ComImportAttribute()]
+    [GuidAttribute("5FB2D8A8-EE98-41BF-94A9-97D9BDBF246F")]
+    [TypeIdentifierAttribute()]
+    public interface IAction {
+    }
+    
+    /// <summary>
+    /// IContextMenu Interface wrapper class.
+    /// </summary>
+    [ComImportAttribute()]
+    [GuidAttribute("4538C4D5-5FE0-4288-8E58-30F099B8B703")]
+    [TypeIdentifierAttribute()]
+    public interface IContextMenu {
+    }
+    
+    /// <summary>
+    /// IDropDownButton Interface wrapper class.
+    /// </summary>
+    [ComImportAttribute()]
+    [GuidAttribute("2E341E2E-923B-47AC-9777-919AF8B6FDF5")]
+    [TypeIdentifierAttribute()]
+    public interface IDropDownButton {
+    }
+    
+    /// <summary>
+    /// IImage Interface wrapper class.
+    /// </summary>
+    [ComImportAttribute()]
+    [GuidAttribute("38BD3999-A5F5-4B19-A59B-99E5C41BED1D")]
+    [TypeIdentifierAttribute()]
+    public interface IImage {
+    }
+    
+    /// <summary>
     /// IUI Interface wrapper class.
     /// </summary>
     [ComImportAttribute()]
