@@ -89,7 +89,7 @@ namespace Renga {
             ref System.Guid pId, 
             [InAttribute()]
             [MarshalAs(UnmanagedType.Interface)]
-            Renga.IContextMenu pMmenu, 
+            Renga.IContextMenu pMenu, 
             [InAttribute()]
             Renga.ViewType viewType_, 
             [InAttribute()]

@@ -21,8 +21,8 @@ namespace RengaStub {
         
         public IDropDownButton CreateDropDownButton() => new DropDownButton();
         
-        public void AddContextMenu(ref Guid pId, IContextMenu pMmenu, ViewType viewType_, ContextMenuShowCase showCase_) =>
-            ContextMenus[pId] = new ContextMenuEntry(pMmenu, viewType_, showCase_);
+        public void AddContextMenu(ref Guid pId, IContextMenu pMenu, ViewType viewType_, ContextMenuShowCase showCase_) =>
+            ContextMenus[pId] = new ContextMenuEntry(pMenu, viewType_, showCase_);
         
         public void ShowMessageBox(MessageIcon icon_, string title_, string text_) =>
             Console.WriteLine($"[{icon_}] {title_}: {text_}");
